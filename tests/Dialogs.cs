@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,14 +8,14 @@ using Xunit;
 
 namespace Draw_For_Kid.Tests
 {
-    /// Closes the modal boxes that a call opens, as a user would; Closed counts them.
+    /// Closes the modal boxes that a call opens, as a user would; Closed lists their types.
     internal static class Dialogs
     {
-        public static int Closed;
+        public static List<Type> Closed;
 
         public static T CloseEach<T>(Func<T> call)
         {
-            Closed = 0;
+            Closed = new List<Type>();
             using (Timer timer = new Timer { Interval = 200 })
             {
                 timer.Tick += (s, e) =>
@@ -23,7 +24,7 @@ namespace Draw_For_Kid.Tests
                     {
                         if (form.Modal)
                         {
-                            Closed++;
+                            Closed.Add(form.GetType());
                             form.Close();
                             return;
                         }

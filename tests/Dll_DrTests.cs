@@ -7,13 +7,18 @@ using Xunit;
 
 namespace Draw_For_Kid.Tests
 {
-    public class Dll_DrTests
+    public class Dll_DrTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
 
         public Dll_DrTests()
         {
             Directory.CreateDirectory(folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(folder, true);
         }
 
         [Fact]
@@ -40,9 +45,9 @@ namespace Draw_For_Kid.Tests
             Dll_Dr drawing = new Dll_Dr();
 
             Assert.Null(Dialogs.CloseEach(() => drawing.GetFile(folder, "NoSuchPicture", "swf")));
-            Assert.Equal(1, Dialogs.Closed);
+            Assert.Single(Dialogs.Closed);
             Assert.Null(Dialogs.CloseEach(() => drawing.GetFile_S(folder, "NoSuchList", "xml")));
-            Assert.Equal(1, Dialogs.Closed);
+            Assert.Single(Dialogs.Closed);
         }
     }
 }

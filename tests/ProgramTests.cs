@@ -71,7 +71,7 @@ namespace Draw_For_Kid.Tests
                 ReadData_Dr.ReadData_Drawing(folder + "missing.xml", out read, 0);
                 return read;
             });
-            Assert.Equal(1, Dialogs.Closed);
+            Assert.Single(Dialogs.Closed);
             Assert.Empty(list);
         }
     }

@@ -63,15 +63,15 @@ namespace Draw_For_Kid
                 DeleteSwf(gValues.mSysPath + "Main.swf");
                 DeleteSwf(gValues.mSysPath + "Draw.swf");
                 DeleteSwf(gValues.mSysPath + "Makeover.swf");
-                DeleteSwf(gValues.mSysPath + "Drawing_For_kid.swf");
+                DeleteSwf(gValues.mSysPath + "Draw_For_kid.swf");
                 // Topic pictures are removed only for the drawing lesson type.
                 if (gValues.StypeLesson == "D")
                 {
-                    DeleteSwf(gValues.mSysPath + "Data.xml");
+                    DeleteSwf(gValues.mSysPath + "data.xml");
                     for (int i = 0; i < program.Chudeve[gValues.iChude].ListObDrawing.Count; i++)
                     {
-                        DeleteSwf(gValues.mSysPath + program.Chudeve[gValues.iChude].ListObDrawing[i].nPicDraw);
-                        DeleteSwf(gValues.mSysPath + program.Chudeve[gValues.iChude].ListObDrawing[i].nPicColor);
+                        DeleteSwf(gValues.mSysPath + program.Chudeve[gValues.iChude].ListObDrawing[i].nPicDraw + ".swf");
+                        DeleteSwf(gValues.mSysPath + program.Chudeve[gValues.iChude].ListObDrawing[i].nPicColor + ".swf");
                     }
 
 
@@ -99,9 +99,8 @@ namespace Draw_For_Kid
 
                     if (e.command == i.ToString())
                     {
-                        // Stores the one-based number, yet the back commands use it directly as a
-                        // list index.
-                        gValues.iChude = i;
+                        // Stores the list index, which the back commands and quit use.
+                        gValues.iChude = i - 1;
                         if (gValues.StypeLesson == "D")
                         {
                             for (int j = 0; j < program.Chudeve[i - 1].ListObDrawing.Count; j++)
@@ -130,8 +129,8 @@ namespace Draw_For_Kid
             {
                 for (int i = 0; i < program.Chudeve[gValues.iChude].ListObDrawing.Count; i++)
                 {
-                    DeleteSwf(gValues.mSysPath + program.Chudeve[gValues.iChude].ListObDrawing[i].nPicDraw);
-                    DeleteSwf(gValues.mSysPath + program.Chudeve[gValues.iChude].ListObDrawing[i].nPicColor);
+                    DeleteSwf(gValues.mSysPath + program.Chudeve[gValues.iChude].ListObDrawing[i].nPicDraw + ".swf");
+                    DeleteSwf(gValues.mSysPath + program.Chudeve[gValues.iChude].ListObDrawing[i].nPicColor + ".swf");
                 }
             }
             if (e.command == "QuaylaiC")
@@ -139,7 +138,7 @@ namespace Draw_For_Kid
                 // Uses the colouring list for the colouring back command.
                 for (int i = 0; i < program.Chudetomau[gValues.iChude].ListObDrawing.Count; i++)
                 {
-                    DeleteSwf(gValues.mSysPath + program.Chudetomau[gValues.iChude].ListObDrawing[i].nPicColor);
+                    DeleteSwf(gValues.mSysPath + program.Chudetomau[gValues.iChude].ListObDrawing[i].nPicColor + ".swf");
                 }
             }
             if (e.command == "thongtinbanquyen")
