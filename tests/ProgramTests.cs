@@ -73,6 +73,7 @@ namespace Draw_For_Kid.Tests
             });
             Assert.Single(Dialogs.Closed);
             Assert.Empty(list);
+            Directory.Delete(folder, true);
         }
     }
 }
