@@ -52,13 +52,15 @@ namespace Dll_Draw_For_Kid
             {
                 Object objResource = Resource1.ResourceManager.GetObject(nameSrc, Resource1.Culture);
                 string fileGetName = PathFile + nameSrc + "." + strExt;
-                FileStream oFileStream = new FileStream(fileGetName, FileMode.Create);
-                BinaryWriter oBinaryWriter = new BinaryWriter(oFileStream);
-                // A resource that is not a byte array fails the cast, and a missing one makes
-                // Write throw; both end in the catch.
-                oBinaryWriter.Write((byte[])objResource);
-                oBinaryWriter.Close();
-                oFileStream.Close();
+                using (FileStream oFileStream = new FileStream(fileGetName, FileMode.Create))
+                {
+                    BinaryWriter oBinaryWriter = new BinaryWriter(oFileStream);
+                    // A resource that is not a byte array fails the cast, and a missing one makes
+                    // Write throw; both close the file and end in the catch.
+                    oBinaryWriter.Write((byte[])objResource);
+                    oBinaryWriter.Close();
+                    oFileStream.Close();
+                }
                 GC.Collect();
                 return fileGetName;
             }
@@ -81,13 +83,15 @@ namespace Dll_Draw_For_Kid
                 // This lookup uses the current UI culture, not Resource1.Culture.
                 String objResource = Resource1.ResourceManager.GetString(nameSrc);
                 string fileGetName = PathFile + nameSrc + "." + strExt;
-                FileStream oFileStream = new FileStream(fileGetName, FileMode.Create);
-                BinaryWriter oBinaryWriter = new BinaryWriter(oFileStream, System.Text.Encoding.Unicode);
-                // Write(byte[]) writes the raw UTF-8 bytes with no length prefix and no byte order
-                // mark; the Unicode encoding only affects char and string writes.
-                oBinaryWriter.Write(System.Text.Encoding.UTF8.GetBytes(objResource));
-                oBinaryWriter.Close();
-                oFileStream.Close();
+                using (FileStream oFileStream = new FileStream(fileGetName, FileMode.Create))
+                {
+                    BinaryWriter oBinaryWriter = new BinaryWriter(oFileStream, System.Text.Encoding.Unicode);
+                    // Write(byte[]) writes the raw UTF-8 bytes with no length prefix and no byte order
+                    // mark; the Unicode encoding only affects char and string writes.
+                    oBinaryWriter.Write(System.Text.Encoding.UTF8.GetBytes(objResource));
+                    oBinaryWriter.Close();
+                    oFileStream.Close();
+                }
                 GC.Collect();
                 return fileGetName;
             }
